@@ -10,6 +10,9 @@ namespace elvavel.Albert01_and_Albert01R
     [BepInPlugin(MyPluginInfo.PLUGIN_GUID, MyPluginInfo.PLUGIN_NAME, MyPluginInfo.PLUGIN_VERSION)]
     public partial class Albert01_and_Albert01RPlugin : BaseUnityPlugin
     {
+        static new ManualLogSource Logger;
+        static string BasePath;
+
         public Albert01_and_Albert01RPlugin()
         {
         }
@@ -32,5 +35,10 @@ namespace elvavel.Albert01_and_Albert01R
             Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "elvavel.Albert01_and_Albert01R");
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "elvavel.Albert01_and_Albert01R", "", "", "albert01", "");
         }
+    }
+
+    public static class MyPluginInfo
+    {
+        public const string PLUGIN_GUID = "elvavel.Albert01_and_Albert01R", PLUGIN_NAME = "Albert01_and_Albert01R", PLUGIN_VERSION = "1.0.0";
     }
 }
